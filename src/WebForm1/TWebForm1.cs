@@ -162,6 +162,8 @@ namespace WebForm1
 
     private void Page_Load(object sender, System.EventArgs e)
     {
+      dlstTitles.DataSource = DataTable1;
+      dlstTitles.DataBind();
     }
 
     /// <summary>

@@ -5,6 +5,93 @@ using System.Runtime.InteropServices;
 namespace Borland.Delphi
 {
 	/// <summary>
+	/// Base of every metaclass: the type its instances have and the metaclass of the parent class.
+	/// </summary>
+	public class ClassRef
+	{
+		protected RuntimeTypeHandle FInstanceTypeHandle;
+		protected ClassRef FClassParent;
+	}
+
+	/// <summary>
+	/// implemented ERuntimeError exception
+	/// </summary>
+	/// <remarks>
+	/// ERuntimeError is a subclass of Exception.
+	/// </remarks>
+	[TUnitName("Borland.Delphi.System")]
+	public class ERuntimeError : Exception
+	{
+		/// <summary>
+		/// Same unit initialization as EDiskFull.
+		/// </summary>
+		static ERuntimeError()
+		{
+			RuntimeHelpers.RunClassConstructor(typeof(Borland.Delphi.Units.System).TypeHandle);
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the .NET Framework class.
+		/// </summary>
+		public ERuntimeError()
+			: base()
+		{
+		}
+		
+		/// <summary>
+		/// Initializes a new instance of the .NET Framework class with the specified error message.
+		/// </summary>
+		public ERuntimeError(string message)
+			: base(message)
+		{
+		}
+		
+		/// <summary>
+		/// Initializes a new instance of the .NET Framework class with a specified error message and a reference to the inner exception that is the cause of this exception.
+		/// </summary>
+		public ERuntimeError(string message, Exception innerException)
+			: base(message, innerException)
+		{
+		}
+
+		[CLSCompliant(false)]
+		[ComVisible(false)]
+		public class RuntimeErrorClass : ClassRef
+		{
+			public static RuntimeErrorClass Prototype;
+			
+			public RuntimeErrorClass()
+			{
+				FInstanceTypeHandle = typeof(ERuntimeError).TypeHandle;
+			}
+
+			static RuntimeErrorClass()
+			{
+				Prototype = new RuntimeErrorClass();
+				RuntimeHelpers.RunClassConstructor(typeof(ERuntimeError).TypeHandle);
+			}
+
+			public virtual object CreateInstance()
+			{
+				object instance = new ERuntimeError();
+				return instance;
+			}
+			
+			public virtual object CreateInstance(string message)
+			{
+				object instance = new ERuntimeError(message);
+				return instance;
+			}
+
+			public virtual object CreateInstance(string message, Exception innerException)
+			{
+				object instance = new ERuntimeError(message, innerException);
+				return instance;
+			}
+		}
+	}
+
+	/// <summary>
 	/// implemented EDiskFull exception
 	/// </summary>
 	/// <remarks>
@@ -251,6 +338,49 @@ namespace Borland.Delphi
 		}
 	}
 
+	/// <summary>
+	/// A text file: its mode, its name, and the reader or writer that FileTextDeviceFactory opens.
+	/// </summary>
+	public class Text
+	{
+		public ushort Mode;
+		public string Filename;
+		public System.IO.TextReader Reader;
+		public System.IO.TextWriter Writer;
+	}
+
+	public class TUnitNameAttribute : Attribute
+	{
+		public TUnitNameAttribute(string unitName)
+		{
+		}
+	}
+
+	public class TAliasTypeAttribute : Attribute
+	{
+		public TAliasTypeAttribute(Type aliasType)
+		{
+		}
+	}
+
+	public class TSetElementTypeAttribute : Attribute
+	{
+		public TSetElementTypeAttribute(Type elementType)
+		{
+		}
+	}
+
+	public class TSubrangeAttribute : Attribute
+	{
+	}
+
+	public class TInt32SubrangeAttribute : Attribute
+	{
+		public TInt32SubrangeAttribute(int minValue, int maxValue, Type subrangeType)
+		{
+		}
+	}
+
 	internal class FileTextDeviceFactory : ITextDeviceFactory
 	{
 		private const ushort fmClosed = 0xD7B0;
@@ -309,14 +439,15 @@ namespace Borland.Delphi
 		/// </summary>
 		public int Close(Text t)
 		{
-			// Closes the underlying stream rather than the reader object itself.
+			// Closes the reader's underlying stream; the writer is closed itself, so that what it
+			// still buffers is written first.
 			if (t.Reader != null)
 			{
 				((System.IO.StreamReader)(object)t.Reader).BaseStream.Close();
 			}
 			if (t.Writer != null)
 			{
-				((System.IO.StreamWriter)(object)t.Writer).BaseStream.Close();
+				t.Writer.Close();
 			}
 			t.Reader = null;
 			t.Writer = null;

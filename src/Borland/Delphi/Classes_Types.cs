@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Reflection;
+using a = Borland.Delphi.ClassRef;
 
 namespace Borland.Delphi;
 public enum TTextLineBreakStyle : byte
