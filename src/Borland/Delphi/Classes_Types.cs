@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Reflection;
-using a = Borland.Delphi.ClassRef;
 
 namespace Borland.Delphi;
 public enum TTextLineBreakStyle : byte
@@ -33,7 +32,7 @@ public interface IFreeNotify
 
 public interface IProxySystemSupport
 {
-   bool GetMethodAddress([TAliasType(typeof(a))] a AClass, [In] string AName, out MemberInfo ACode);
+   bool GetMethodAddress([TAliasType(typeof(ClassRef))] ClassRef AClass, [In] string AName, out MemberInfo ACode);
 }
 /// <summary>
 /// Each flag bit equals 1 shifted by the matching TPackageFlag ordinal, e.g. pf_RunOnly ordinal 2
