@@ -86,8 +86,7 @@ namespace Global
 
       public virtual object CreateInstance()
       {
-        object instance = new TGlobal();
-        return instance;
+        return new TGlobal();
       }
     }
   }

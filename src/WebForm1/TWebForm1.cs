@@ -203,8 +203,7 @@ namespace WebForm1
 
       public virtual object CreateInstance()
       {
-        object instance = new TWebForm1();
-        return instance;
+        return new TWebForm1();
       }
     }
   }

@@ -73,20 +73,17 @@ namespace Borland.Delphi
 
 			public virtual object CreateInstance()
 			{
-				object instance = new ERuntimeError();
-				return instance;
+				return new ERuntimeError();
 			}
 			
 			public virtual object CreateInstance(string message)
 			{
-				object instance = new ERuntimeError(message);
-				return instance;
+				return new ERuntimeError(message);
 			}
 
 			public virtual object CreateInstance(string message, Exception innerException)
 			{
-				object instance = new ERuntimeError(message, innerException);
-				return instance;
+				return new ERuntimeError(message, innerException);
 			}
 		}
 	}
@@ -158,20 +155,17 @@ namespace Borland.Delphi
 
 			public override object CreateInstance()
 			{
-				object instance = new EDiskFull();
-				return instance;
+				return new EDiskFull();
 			}
 			
 			public override object CreateInstance(string message)
 			{
-				object instance = new EDiskFull(message);
-				return instance;
+				return new EDiskFull(message);
 			}
 
 			public override object CreateInstance(string message, Exception innerException)
 			{
-				object instance = new EDiskFull(message, innerException);
-				return instance;
+				return new EDiskFull(message, innerException);
 			}
 		}
 	}
@@ -238,20 +232,17 @@ namespace Borland.Delphi
 
 			public override object CreateInstance()
 			{
-				object instance = new EInvalidInput();
-				return instance;
+				return new EInvalidInput();
 			}
 			
 			public override object CreateInstance(string message)
 			{
-				object instance = new EInvalidInput(message);
-				return instance;
+				return new EInvalidInput(message);
 			}
 
 			public override object CreateInstance(string message, Exception innerException)
 			{
-				object instance = new EInvalidInput(message, innerException);
-				return instance;
+				return new EInvalidInput(message, innerException);
 			}
 		}
 	}
@@ -320,20 +311,17 @@ namespace Borland.Delphi
 
 			public virtual object CreateInstance()
 			{
-				object instance = new EClassDelegatorError();
-				return instance;
+				return new EClassDelegatorError();
 			}
 			
 			public virtual object CreateInstance(string message)
 			{
-				object instance = new EClassDelegatorError(message);
-				return instance;
+				return new EClassDelegatorError(message);
 			}
 
 			public virtual object CreateInstance(string message, Exception innerException)
 			{
-				object instance = new EClassDelegatorError(message, innerException);
-				return instance;
+				return new EClassDelegatorError(message, innerException);
 			}
 		}
 	}
@@ -402,7 +390,7 @@ namespace Borland.Delphi
 		/// </summary>
 		public int Open(Text t, ushort Mode)
 		{
-			int result0 = 0;
+			int result = 0;
 			if (t.Mode >= fmInput && t.Mode <= fmInOut)
 			{
 				if (Mode == fmInput)
@@ -423,14 +411,14 @@ namespace Borland.Delphi
 						t.Reader = null;
 					}
 				}
-				if (result0 == 0)
+				if (result == 0)
 				{
-					// result0 is never changed, so the new mode is stored whenever the range check
+					// result is never changed, so the new mode is stored whenever the range check
 					// passes.
 					t.Mode = Mode;
 				}
 			}
-			return result0;
+			return result;
 		}
 
 		/// <summary>
@@ -443,7 +431,7 @@ namespace Borland.Delphi
 			// still buffers is written first.
 			if (t.Reader != null)
 			{
-				((System.IO.StreamReader)(object)t.Reader).BaseStream.Close();
+				((System.IO.StreamReader)t.Reader).BaseStream.Close();
 			}
 			if (t.Writer != null)
 			{
@@ -452,8 +440,7 @@ namespace Borland.Delphi
 			t.Reader = null;
 			t.Writer = null;
 			t.Mode = fmClosed;
-			int result0 = 0;
-			return result0;
+			return 0;
 		}
 
 		[ComVisible(false)]
@@ -475,8 +462,7 @@ namespace Borland.Delphi
 
 			public virtual object CreateInstance()
 			{
-				object instance = new FileTextDeviceFactory();
-				return instance;
+				return new FileTextDeviceFactory();
 			}
 		}
 	}
