@@ -8,10 +8,10 @@ namespace Borland.Delphi;
 /// for False, or -1, for True.
 /// </summary>
 [TSubrange]
-[TInt32Subrange(-2147483648, 2147483647, typeof(WordBool))] public enum WordBool : short { MinValue = 0, MaxValue = -1 }
+[TInt32Subrange(int.MinValue, int.MaxValue, typeof(WordBool))] public enum WordBool : short { MinValue = 0, MaxValue = -1 }
 
 /// <summary>
 /// As with WordBool, True is stored as -1, so test against zero rather than comparing with 1.
 /// </summary>
 [TSubrange]
-[TInt32Subrange(-2147483648, 2147483647, typeof(ByteBool))] public enum ByteBool : sbyte { MinValue = 0, MaxValue = -1 }
+[TInt32Subrange(int.MinValue, int.MaxValue, typeof(ByteBool))] public enum ByteBool : sbyte { MinValue = 0, MaxValue = -1 }
